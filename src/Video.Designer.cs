@@ -69,7 +69,7 @@ using System.Windows.Forms;
                 this.videomenuStrip.TabIndex = 2;
                 this.videomenuStrip.Text = "camera";
                 // 
-                // VideotoolStripMenuItem
+                // videotoolStripMenuItem
                 // 
                 this.videotoolStripMenuItem.Name = "videotoolStripMenuItem";
                 this.videotoolStripMenuItem.ShowShortcutKeys = false;
